@@ -114,10 +114,12 @@ int GetRdsText(char *radiotext)
 
 int GetRdsTime(RdsTime *rdsTime)
 {
-    time_t now = time(NULL);
-    struct tm *t = localtime(&now);
+    time_t now;
+    struct tm *t;
     if (!TunedStation())
         return 0;
+    now = time(NULL);
+    t = localtime(&now);
     rdsTime->year = (short) (t->tm_year + 1900);
     rdsTime->month = (short) (t->tm_mon + 1);
     rdsTime->day = (short) t->tm_mday;
