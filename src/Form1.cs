@@ -185,10 +185,13 @@ namespace RadiatorPluginTest
             if (string.IsNullOrEmpty(textBoxFreq.Text))
                 return;
 
-            // Invariant culture makes "." the decimal separator on any locale, and Parse throws on
-            // non-numeric text. "90.1" times 1000 gives about 90100, and the int cast truncates
-            // rather than rounds.
-            frequency = (int)(double.Parse(textBoxFreq.Text, CultureInfo.InvariantCulture)*1000.0);
+            // Invariant culture makes "." the decimal separator on any locale; non-numeric text is
+            // ignored like an empty box. "90.1" times 1000 gives about 90100, rounded to the nearest kHz.
+            double megahertz;
+            if (!double.TryParse(textBoxFreq.Text, NumberStyles.Float | NumberStyles.AllowThousands,
+                                 CultureInfo.InvariantCulture, out megahertz))
+                return;
+            frequency = (int)Math.Round(megahertz*1000.0);
             TuneFreq(frequency);
         }
 
