@@ -145,10 +145,9 @@ namespace RadiatorPluginTest
                 return;
             }
 
-            short Volume = GetVolume();
             // Assigning a different Value raises ValueChanged, which sends the same level straight
             // back through SetVolume.
-            trackBarVolume.Value = Volume;
+            trackBarVolume.Value = GetVolume();
 
             // For example, 10640 / 100 gives "106.40".
             textBoxFreq.Text = (frequency/100.0).ToString("0.00", CultureInfo.InvariantCulture);
